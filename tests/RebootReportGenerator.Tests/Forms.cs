@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
+using Reboot_Report_Generator;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -21,6 +22,27 @@ namespace RebootReportGenerator.Tests
         public static void Set(object owner, string name, object value)
         {
             owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).SetValue(owner, value);
+        }
+
+        public static string Text(object owner, string name)
+        {
+            return Get<Control>(owner, name).Text;
+        }
+
+        public static void Click(object owner, string name)
+        {
+            Get<Button>(owner, name).PerformClick();
+        }
+
+        /// <summary>
+        /// The main window as Program creates it, shown, in a new working directory.
+        /// </summary>
+        public static FormMain OpenMain()
+        {
+            WorkingDirectory("[Reboot Report Generator]\nPath=Reports\nImagePath=Images\n");
+            var form = new FormMain();
+            form.Show();
+            return form;
         }
 
         /// <summary>
