@@ -263,7 +263,7 @@ namespace Reboot_Report_Generator
                 
                 // CreateDirectory does nothing if the folder already exists, so generating a
                 // second time reuses the same folder.
-                Directory.CreateDirectory(labelDirectoryOutput.Text);
+                Directory.CreateDirectory(labelDirectoryOutput.Text.Replace('\\', Path.DirectorySeparatorChar));
 
                 // Images are written first, and then both pages. Page1 embeds Page2 in an iframe
                 // and links 2.png to 5.png, so Page1 is opened only after all of them exist.
@@ -797,7 +797,7 @@ namespace Reboot_Report_Generator
         private void copyPicture()
         {
             /* Copies the Picture Icon (1.png) if nothing is here.*/
-            if (!File.Exists(labelDirectoryOutput.Text + "\\1.png"))
+            if (!File.Exists((labelDirectoryOutput.Text + "\\1.png").Replace('\\', Path.DirectorySeparatorChar)))
             {
                 // 1.png is the logo that Page2 shows at the top. It is copied only once per
                 // folder, so an existing copy is left unchanged.
@@ -809,44 +809,44 @@ namespace Reboot_Report_Generator
             {
                 // An empty picture box is filled with the logo, so that 2.png to 5.png always
                 // exist for the links in Page1. This also shows the logo in the box on the form.
-                pictureBoxImage1.Image = Image.FromFile(serverComputerImagesPath + "\\1.png");
+                pictureBoxImage1.Image = Image.FromFile((serverComputerImagesPath + "\\1.png").Replace('\\', Path.DirectorySeparatorChar));
                 // Saving to the same name replaces the photo from any earlier generation into this
                 // folder.
-                pictureBoxImage1.Image.Save(labelDirectoryOutput.Text + "\\2.png");
+                pictureBoxImage1.Image.Save((labelDirectoryOutput.Text + "\\2.png").Replace('\\', Path.DirectorySeparatorChar));
             }
             else
             {
-                pictureBoxImage1.Image.Save(labelDirectoryOutput.Text + "\\2.png");
+                pictureBoxImage1.Image.Save((labelDirectoryOutput.Text + "\\2.png").Replace('\\', Path.DirectorySeparatorChar));
             }
 
             if (pictureBoxImage2.Image == null)
             {
-                pictureBoxImage2.Image = Image.FromFile(serverComputerImagesPath + "\\1.png");
-                pictureBoxImage2.Image.Save(labelDirectoryOutput.Text + "\\3.png");
+                pictureBoxImage2.Image = Image.FromFile((serverComputerImagesPath + "\\1.png").Replace('\\', Path.DirectorySeparatorChar));
+                pictureBoxImage2.Image.Save((labelDirectoryOutput.Text + "\\3.png").Replace('\\', Path.DirectorySeparatorChar));
             }
             else
             {
-                pictureBoxImage2.Image.Save(labelDirectoryOutput.Text + "\\3.png");
+                pictureBoxImage2.Image.Save((labelDirectoryOutput.Text + "\\3.png").Replace('\\', Path.DirectorySeparatorChar));
             }
 
             if (pictureBoxImage3.Image == null)
             {
-                pictureBoxImage3.Image = Image.FromFile(serverComputerImagesPath + "\\1.png");
-                pictureBoxImage3.Image.Save(labelDirectoryOutput.Text + "\\4.png");
+                pictureBoxImage3.Image = Image.FromFile((serverComputerImagesPath + "\\1.png").Replace('\\', Path.DirectorySeparatorChar));
+                pictureBoxImage3.Image.Save((labelDirectoryOutput.Text + "\\4.png").Replace('\\', Path.DirectorySeparatorChar));
             }
             else
             {
-                pictureBoxImage3.Image.Save(labelDirectoryOutput.Text + "\\4.png");
+                pictureBoxImage3.Image.Save((labelDirectoryOutput.Text + "\\4.png").Replace('\\', Path.DirectorySeparatorChar));
             }
 
             if (pictureBoxImage4.Image == null)
             {
-                pictureBoxImage4.Image = Image.FromFile(serverComputerImagesPath + "\\1.png");
-                pictureBoxImage4.Image.Save(labelDirectoryOutput.Text + "\\5.png");
+                pictureBoxImage4.Image = Image.FromFile((serverComputerImagesPath + "\\1.png").Replace('\\', Path.DirectorySeparatorChar));
+                pictureBoxImage4.Image.Save((labelDirectoryOutput.Text + "\\5.png").Replace('\\', Path.DirectorySeparatorChar));
             }
             else
             {
-                pictureBoxImage4.Image.Save(labelDirectoryOutput.Text + "\\5.png");
+                pictureBoxImage4.Image.Save((labelDirectoryOutput.Text + "\\5.png").Replace('\\', Path.DirectorySeparatorChar));
             }
         }
 
