@@ -1,4 +1,8 @@
 using System;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Xunit;
 
@@ -81,6 +85,39 @@ namespace RebootReportGenerator.Tests
                 Assert.Equal("INPUT A VALUE", Forms.Text(form, "textBoxSystemModel"));
                 Assert.Equal("INPUT A VALUE", Forms.Text(form, "textBoxWinSerialNumber"));
                 Assert.Equal("DDR\nDDR2\nDDR3\nINPUT A VALUE", Forms.Text(form, "richTextBoxMemoryType"));
+            }
+        }
+
+        [Fact]
+        public void ClearFormEmptiesEveryTabAndASecondGetPCInfoRepeatsNoRow()
+        {
+            Machine.Use(Machine.Instances);
+            using (var form = Forms.OpenMain())
+            {
+                Forms.Click(form, "buttonGetPCInfo");
+                GenerateReportTests.PickColour(form, "buttonColor1", Color.FromArgb(255, 128, 128));
+                GenerateReportTests.Generate(form, "250", "Desktop");
+
+                Forms.Click(form, "buttonClearForm");
+
+                Assert.All(Forms.Descendants(form).OfType<TextBoxBase>(), box => Assert.Equal("", box.Text));
+                Assert.Equal(ColorTranslator.FromHtml("#AAAAAA").ToArgb(), Forms.Get<Button>(form, "buttonColor1").BackColor.ToArgb());
+                Assert.Null(Forms.Get<PictureBox>(form, "pictureBoxImage1").Image);
+                Assert.Equal("ServerDirectory", Forms.Text(form, "labelDirectoryOutput"));
+                Assert.False(Forms.Get<Button>(form, "buttonOpenDir").Visible);
+                Assert.True(Forms.Get<Button>(form, "buttonGetPCInfo").Enabled);
+                Assert.False(Forms.Get<Button>(form, "buttonGenerateReport").Enabled);
+                Assert.False(Forms.Get<Button>(form, "buttonPrintReport").Enabled);
+
+                Forms.Click(form, "buttonGetPCInfo");
+                Assert.Equal("C:\nE:\n", Forms.Text(form, "richTextBoxDevice"));
+                Assert.Equal("15360 MB", Forms.Text(form, "textBoxTotalRam"));
+
+                // The same machine and price reuse the folder, and its report is written anew.
+                GenerateReportTests.Generate(form, "250", "Desktop");
+                var page2 = File.ReadAllText(Path.Combine("Reports", "Desktop", "$250_W10P64_Model 7.SN42", "Page2.htm"));
+                Assert.Single(Regex.Matches(page2, ">DIMM1<"));
+                Assert.Contains(@"bgcolor=""#AAAAAA""", page2);
             }
         }
 
