@@ -570,7 +570,7 @@ namespace Reboot_Report_Generator
                 }
                 else
                 {
-                    richTextBoxLocation.AppendText(inputAValue);
+                    richTextBoxLocation.AppendText(inputAValue + Environment.NewLine);
                 }
 
                 if (MO["PartNumber"] != null)
@@ -579,7 +579,7 @@ namespace Reboot_Report_Generator
                 }
                 else
                 {
-                    richTextBoxPartNumber.AppendText(inputAValue);
+                    richTextBoxPartNumber.AppendText(inputAValue + Environment.NewLine);
                 }
 
                 if (MO["MemoryType"] != null)
@@ -605,7 +605,7 @@ namespace Reboot_Report_Generator
                 }
                 else
                 {
-                    richTextBoxMemoryType.AppendText(inputAValue);
+                    richTextBoxMemoryType.AppendText(inputAValue + Environment.NewLine);
                 }
 
                 if (MO["Capacity"] != null)
@@ -616,7 +616,7 @@ namespace Reboot_Report_Generator
                 }
                 else
                 {
-                    richTextBoxCapacity.AppendText(inputAValue);
+                    richTextBoxCapacity.AppendText(inputAValue + Environment.NewLine);
                 }
             }
 
@@ -625,13 +625,16 @@ namespace Reboot_Report_Generator
 
             if (richTextBoxCapacity.Text != null && resultString != null && resultString.ToString() != inputAValue)
             {
-                // Reads only the lines counted above. A line with no digits would yield an empty
-                // match and fail to convert.
+                // Reads only the lines counted above. The placeholder line of a module with no
+                // capacity has no digits to convert, so it is left out of the sum.
                 for (int i = 0; i < varLineCount; i++)
                 {
                     // Takes the first run of digits on each line, which is the MB figure written
                     // above. With 4096 and 8192 the sum is 12288 MB.
-                    resultString.Add(Convert.ToInt64(Regex.Match(richTextBoxCapacity.Lines[i], @"\d+").Value));
+                    if (richTextBoxCapacity.Lines[i] != inputAValue)
+                    {
+                        resultString.Add(Convert.ToInt64(Regex.Match(richTextBoxCapacity.Lines[i], @"\d+").Value));
+                    }
                 }
 
                 intTotalRam = Enumerable.Sum(resultString);
@@ -651,7 +654,7 @@ namespace Reboot_Report_Generator
                 }
                 else
                 {
-                    richTextBoxVCName.Text = inputAValue;
+                    richTextBoxVCName.AppendText(inputAValue + Environment.NewLine);
                 }
 
                 if (MO["AdapterRAM"] != null)
@@ -662,7 +665,7 @@ namespace Reboot_Report_Generator
                 }
                 else
                 {
-                    richTextBoxVCRam.AppendText(inputAValue);
+                    richTextBoxVCRam.AppendText(inputAValue + Environment.NewLine);
                 }
 
                 if (MO["CurrentBitsPerPixel"] != null)
@@ -671,7 +674,7 @@ namespace Reboot_Report_Generator
                 }
                 else
                 {
-                    richTextBoxVCColorDepth.AppendText(inputAValue);
+                    richTextBoxVCColorDepth.AppendText(inputAValue + Environment.NewLine);
                 }
 
                 // Both dimensions must be present, or the resolution is replaced by the
@@ -682,7 +685,7 @@ namespace Reboot_Report_Generator
                 }
                 else
                 {
-                    richTextBoxVCResolution.AppendText(inputAValue);
+                    richTextBoxVCResolution.AppendText(inputAValue + Environment.NewLine);
                 }             
             }
         }
@@ -699,7 +702,7 @@ namespace Reboot_Report_Generator
                 }
                 else
                 {
-                    richTextBoxSoundAdapter.AppendText(inputAValue);
+                    richTextBoxSoundAdapter.AppendText(inputAValue + Environment.NewLine);
                 }              
             }
         }

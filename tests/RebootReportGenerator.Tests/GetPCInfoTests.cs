@@ -74,9 +74,12 @@ namespace RebootReportGenerator.Tests
         }
 
         [Fact]
-        public void PropertiesTheMachineLacksAskForAValue()
+        public void PropertiesTheMachineLacksAskForAValueOnTheirOwnRow()
         {
-            Machine.Use(Machine.Instances.Replace("SerialNumber=SN42\n", "").Replace("SerialNumber=OS-42\n", "").Replace("MemoryType=26\n", ""), productName: null);
+            Machine.Use(Machine.Instances.Replace("SerialNumber=SN42\n", "").Replace("SerialNumber=OS-42\n", "").Replace("MemoryType=26\n", "")
+                .Replace("PartNumber=PN-2\n", "").Replace("Capacity=2147483648\n", "")
+                .Replace("AdapterRAM=1073741824\nCurrentBitsPerPixel=32\nCurrentHorizontalResolution=1920\n", "").Replace("Caption=Video Two\n", "")
+                .Replace("Caption=Sound One\n", ""), productName: null);
             using (var form = Forms.OpenMain())
             {
                 Forms.Click(form, "buttonGetPCInfo");
@@ -84,7 +87,22 @@ namespace RebootReportGenerator.Tests
                 Assert.Equal("INPUT A VALUE", Forms.Text(form, "textBoxSerialNumber"));
                 Assert.Equal("INPUT A VALUE", Forms.Text(form, "textBoxSystemModel"));
                 Assert.Equal("INPUT A VALUE", Forms.Text(form, "textBoxWinSerialNumber"));
-                Assert.Equal("DDR\nDDR2\nDDR3\nINPUT A VALUE", Forms.Text(form, "richTextBoxMemoryType"));
+                Assert.Equal("DDR\nDDR2\nDDR3\nINPUT A VALUE\n", Forms.Text(form, "richTextBoxMemoryType"));
+                Assert.Equal("PN-1\nINPUT A VALUE\nPN-3\nPN-4\n", Forms.Text(form, "richTextBoxPartNumber"));
+                Assert.Equal("1024 MB\nINPUT A VALUE\n4096 MB\n8192 MB\n", Forms.Text(form, "richTextBoxCapacity"));
+                Assert.Equal("13312 MB", Forms.Text(form, "textBoxTotalRam"));
+                Assert.Equal("Video One\nINPUT A VALUE\n", Forms.Text(form, "richTextBoxVCName"));
+                Assert.Equal("INPUT A VALUE\n512 MB\n", Forms.Text(form, "richTextBoxVCRam"));
+                Assert.Equal("INPUT A VALUE\n16\n", Forms.Text(form, "richTextBoxVCColorDepth"));
+                Assert.Equal("INPUT A VALUE\n1024x768\n", Forms.Text(form, "richTextBoxVCResolution"));
+                Assert.Equal("INPUT A VALUE\nSound Two\n", Forms.Text(form, "richTextBoxSoundAdapter"));
+
+                GenerateReportTests.Generate(form, "250", "Desktop");
+
+                var page2 = File.ReadAllText(Directory.GetFiles("Reports", "Page2.htm", SearchOption.AllDirectories).Single());
+                Assert.Contains(@"<tr><td align=""center"">DIMM2</td><td align=""center"">INPUT A VALUE</td><td align=""center"">DDR2</td><td align=""center"">INPUT A VALUE</td></tr>", page2);
+                Assert.Contains(@"<tr><td align=""center"">INPUT A VALUE</td><td align=""center"">512 MB</td><td align=""center"">16-bit</td>", page2);
+                Assert.Contains(@"<tr><td align=""center"">INPUT A VALUE</td></tr><tr><td align=""center"">Sound Two</td></tr>", page2);
             }
         }
 
