@@ -167,25 +167,41 @@ namespace Reboot_Report_Generator
             {
                 string[] files = (string[])e.Data.GetData(DataFormats.FileDrop);
                 // Only the first file of a multi-file drop is used.
-                pictureBoxImage1.Image = Image.FromFile(files[0]);
+                loadPicture(pictureBoxImage1, files[0]);
             }
 
             if (x >= pictureBoxImage2.Location.X && x <= pictureBoxImage2.Location.X + pictureBoxImage2.Width && y >= pictureBoxImage2.Location.Y && y <= pictureBoxImage2.Location.Y + pictureBoxImage2.Height)
             {
                 string[] files = (string[])e.Data.GetData(DataFormats.FileDrop);
-                pictureBoxImage2.Image = Image.FromFile(files[0]);
+                loadPicture(pictureBoxImage2, files[0]);
             }
 
             if (x >= pictureBoxImage3.Location.X && x <= pictureBoxImage3.Location.X + pictureBoxImage3.Width && y >= pictureBoxImage3.Location.Y && y <= pictureBoxImage3.Location.Y + pictureBoxImage3.Height)
             {
                 string[] files = (string[])e.Data.GetData(DataFormats.FileDrop);
-                pictureBoxImage3.Image = Image.FromFile(files[0]);
+                loadPicture(pictureBoxImage3, files[0]);
             }
 
             if (x >= pictureBoxImage4.Location.X && x <= pictureBoxImage4.Location.X + pictureBoxImage4.Width && y >= pictureBoxImage4.Location.Y && y <= pictureBoxImage4.Location.Y + pictureBoxImage4.Height)
             {
                 string[] files = (string[])e.Data.GetData(DataFormats.FileDrop);
-                pictureBoxImage4.Image = Image.FromFile(files[0]);
+                loadPicture(pictureBoxImage4, files[0]);
+            }
+        }
+
+        /* Loads the dropped file into the picture box, and releases the image that it replaces. */
+        private void loadPicture(PictureBox pictureBox, string file)
+        {
+            try
+            {
+                Image oldImage = pictureBox.Image;
+                pictureBox.Image = Image.FromFile(file);
+                oldImage?.Dispose();
+            }
+            catch (OutOfMemoryException)
+            {
+                // Image.FromFile throws this for a file that is not an image. The drop is then
+                // ignored, and the box keeps its picture.
             }
         }
         #endregion
@@ -726,6 +742,11 @@ namespace Reboot_Report_Generator
             varOSArchSH = String.Empty;
 
             /* Images */
+            // The images are released first, so that their files are no longer held open.
+            pictureBoxImage1.Image?.Dispose();
+            pictureBoxImage2.Image?.Dispose();
+            pictureBoxImage3.Image?.Dispose();
+            pictureBoxImage4.Image?.Dispose();
             pictureBoxImage1.Image = null;
             pictureBoxImage2.Image = null;
             pictureBoxImage3.Image = null;

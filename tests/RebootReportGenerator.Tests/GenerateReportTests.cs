@@ -139,11 +139,13 @@ namespace RebootReportGenerator.Tests
         }
 
         [Fact]
-        public void DropOutsideTheFourBoxesChangesNone()
+        public void DropOutsideTheFourBoxesOrOfAFileThatIsNoImageChangesNone()
         {
             using (var form = Forms.OpenMain())
             {
                 Forms.Drop(form, Forms.Picture(Color.Red, Path.GetFullPath("photo.png")), form.PointToScreen(new Point(5, 5)));
+                File.WriteAllText("notes.txt", "not an image");
+                Forms.Drop(form, Path.GetFullPath("notes.txt"), Forms.Get<PictureBox>(form, "pictureBoxImage1").PointToScreen(new Point(5, 5)));
 
                 foreach (var box in new[] { "pictureBoxImage1", "pictureBoxImage2", "pictureBoxImage3", "pictureBoxImage4" })
                 {
