@@ -253,6 +253,7 @@ namespace Reboot_Report_Generator
             {
                 formDesktopOrLaptopChoice = form2.form2Choice;
             }
+            form2.Dispose();
 
             // Only an empty price is rejected. The text is otherwise used unchanged as part of a
             // folder name.
