@@ -415,6 +415,7 @@ namespace Reboot_Report_Generator
             {
                 textBoxSystemModel.Text = inputAValue;
             }
+            rKey.Close();
             
             /* Retrieving the System Type */
             ManagementObjectSearcher mosOsArch = new ManagementObjectSearcher("select * from Win32_OperatingSystem");
@@ -476,10 +477,12 @@ namespace Reboot_Report_Generator
             // Only processor entry 0 is read, so on a multi-socket machine the name shown is that
             // of the first processor.
             textBoxProcessorName.Text = rKeyPProcessorName.GetValue("ProcessorNameString").ToString();
+            rKeyPProcessorName.Close();
 
             /* Processor Manufacturer */
             RegistryKey rKeyProcessorManufacturer = Registry.LocalMachine.OpenSubKey(@"Hardware\Description\System\BIOS", RegistryKeyPermissionCheck.ReadSubTree);
             textBoxProcessorManufacturer.Text = rKeyProcessorManufacturer.GetValue("SystemManufacturer").ToString();
+            rKeyProcessorManufacturer.Close();
 
             /* Number of Cores */
             textBoxNumberOfCores.Text = Environment.ProcessorCount.ToString();
