@@ -767,8 +767,8 @@ namespace Reboot_Report_Generator
 
             /* Clear Lists */
             intTotalRam = 0;
-            // generateHTML only appends to these lists, so they must be emptied between reports or
-            // earlier rows would repeat.
+            // generateHTML appends to these lists, and empties them itself before each report so
+            // that earlier rows never repeat.
             listDriveInfo.Clear();
             listMemoryInfo.Clear();
             listVCInfo.Clear();
@@ -881,6 +881,12 @@ namespace Reboot_Report_Generator
         /* Generating the HTML File for the Page 2 (Report) */
         private void generateHTML()
         {
+            /* Clear Lists */
+            listDriveInfo.Clear();
+            listMemoryInfo.Clear();
+            listVCInfo.Clear();
+            listSoundAdapter.Clear();
+
             // In these verbatim strings a doubled quote produces a single quote in the HTML.
             string dictHeader = @"<!DOCTYPE HTML PUBLIC "" -//W3C//DTD HTML 4.01 Transitional//EN"" ""http://www.w3.org/TR/html4/loose.dtd"">" + Environment.NewLine +
                                 @"<html>" + Environment.NewLine +
