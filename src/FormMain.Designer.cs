@@ -78,7 +78,7 @@ namespace Reboot_Report_Generator
             this.label21 = new System.Windows.Forms.Label();
             this.richTextBoxLocation = new System.Windows.Forms.RichTextBox();
             this.label20 = new System.Windows.Forms.Label();
-            this.groupBoxDiskplayAdapter = new System.Windows.Forms.GroupBox();
+            this.groupBoxDisplayAdapter = new System.Windows.Forms.GroupBox();
             this.richTextBoxVCResolution = new System.Windows.Forms.RichTextBox();
             this.label27 = new System.Windows.Forms.Label();
             this.richTextBoxVCColorDepth = new System.Windows.Forms.RichTextBox();
@@ -127,7 +127,7 @@ namespace Reboot_Report_Generator
             this.groupBoxCDDrives.SuspendLayout();
             this.groupBoxMassStorage.SuspendLayout();
             this.groupBoxSystemMemory.SuspendLayout();
-            this.groupBoxDiskplayAdapter.SuspendLayout();
+            this.groupBoxDisplayAdapter.SuspendLayout();
             this.groupBoxSoundAdapter.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBoxImage1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBoxImage2)).BeginInit();
@@ -628,22 +628,22 @@ namespace Reboot_Report_Generator
             this.label20.TabIndex = 17;
             this.label20.Text = "Location";
             // 
-            // groupBoxDiskplayAdapter
+            // groupBoxDisplayAdapter
             // 
-            this.groupBoxDiskplayAdapter.Controls.Add(this.richTextBoxVCResolution);
-            this.groupBoxDiskplayAdapter.Controls.Add(this.label27);
-            this.groupBoxDiskplayAdapter.Controls.Add(this.richTextBoxVCColorDepth);
-            this.groupBoxDiskplayAdapter.Controls.Add(this.label26);
-            this.groupBoxDiskplayAdapter.Controls.Add(this.richTextBoxVCRam);
-            this.groupBoxDiskplayAdapter.Controls.Add(this.label25);
-            this.groupBoxDiskplayAdapter.Controls.Add(this.richTextBoxVCName);
-            this.groupBoxDiskplayAdapter.Controls.Add(this.label24);
-            this.groupBoxDiskplayAdapter.Location = new System.Drawing.Point(4, 3);
-            this.groupBoxDiskplayAdapter.Name = "groupBoxDiskplayAdapter";
-            this.groupBoxDiskplayAdapter.Size = new System.Drawing.Size(574, 100);
-            this.groupBoxDiskplayAdapter.TabIndex = 12;
-            this.groupBoxDiskplayAdapter.TabStop = false;
-            this.groupBoxDiskplayAdapter.Text = "Display Adapter Information";
+            this.groupBoxDisplayAdapter.Controls.Add(this.richTextBoxVCResolution);
+            this.groupBoxDisplayAdapter.Controls.Add(this.label27);
+            this.groupBoxDisplayAdapter.Controls.Add(this.richTextBoxVCColorDepth);
+            this.groupBoxDisplayAdapter.Controls.Add(this.label26);
+            this.groupBoxDisplayAdapter.Controls.Add(this.richTextBoxVCRam);
+            this.groupBoxDisplayAdapter.Controls.Add(this.label25);
+            this.groupBoxDisplayAdapter.Controls.Add(this.richTextBoxVCName);
+            this.groupBoxDisplayAdapter.Controls.Add(this.label24);
+            this.groupBoxDisplayAdapter.Location = new System.Drawing.Point(4, 3);
+            this.groupBoxDisplayAdapter.Name = "groupBoxDisplayAdapter";
+            this.groupBoxDisplayAdapter.Size = new System.Drawing.Size(574, 100);
+            this.groupBoxDisplayAdapter.TabIndex = 12;
+            this.groupBoxDisplayAdapter.TabStop = false;
+            this.groupBoxDisplayAdapter.Text = "Display Adapter Information";
             // 
             // richTextBoxVCResolution
             // 
@@ -1015,7 +1015,7 @@ namespace Reboot_Report_Generator
             // 
             // tabPage6
             // 
-            this.tabPage6.Controls.Add(this.groupBoxDiskplayAdapter);
+            this.tabPage6.Controls.Add(this.groupBoxDisplayAdapter);
             this.tabPage6.Location = new System.Drawing.Point(4, 22);
             this.tabPage6.Name = "tabPage6";
             this.tabPage6.Size = new System.Drawing.Size(592, 130);
@@ -1090,8 +1090,8 @@ namespace Reboot_Report_Generator
             this.groupBoxMassStorage.PerformLayout();
             this.groupBoxSystemMemory.ResumeLayout(false);
             this.groupBoxSystemMemory.PerformLayout();
-            this.groupBoxDiskplayAdapter.ResumeLayout(false);
-            this.groupBoxDiskplayAdapter.PerformLayout();
+            this.groupBoxDisplayAdapter.ResumeLayout(false);
+            this.groupBoxDisplayAdapter.PerformLayout();
             this.groupBoxSoundAdapter.ResumeLayout(false);
             this.groupBoxSoundAdapter.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBoxImage1)).EndInit();
@@ -1142,7 +1142,7 @@ namespace Reboot_Report_Generator
         private System.Windows.Forms.Label label11;
         private System.Windows.Forms.GroupBox groupBoxMassStorage;
         private System.Windows.Forms.GroupBox groupBoxSystemMemory;
-        private System.Windows.Forms.GroupBox groupBoxDiskplayAdapter;
+        private System.Windows.Forms.GroupBox groupBoxDisplayAdapter;
         private System.Windows.Forms.GroupBox groupBoxSoundAdapter;
         private System.Windows.Forms.Button buttonGetPCInfo;
         private System.Windows.Forms.RichTextBox richTextBoxVolumeSN;

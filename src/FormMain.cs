@@ -266,7 +266,7 @@ namespace Reboot_Report_Generator
                 // This has to run before the folder name is built, because it fills the shorthand
                 // fields used there. It in turn depends on the caption and architecture that Get
                 // PC Info stored.
-                generateCompuerDirectory();
+                generateComputerDirectory();
 
                 // The folder name is built as \$price_OSshortARCHshort_model.serial. For example,
                 // price 250, W10P, 64, model "X1" and serial "ABC" give "\$250_W10P64_X1.ABC". The
@@ -454,7 +454,7 @@ namespace Reboot_Report_Generator
             ManagementObjectSearcher MOS = new ManagementObjectSearcher("select * from Win32_OperatingSystem");
             foreach (ManagementObject MO in MOS.Get())
             {                           
-                // The full caption is kept separately because generateCompuerDirectory compares it
+                // The full caption is kept separately because generateComputerDirectory compares it
                 // against fixed strings.
                 varOSCaption = MO["Caption"].ToString();
                 textBoxWindowsVersion.Text = MO["Caption"].ToString() + " Build " + MO["BuildNumber"].ToString() + " " + MO["OSArchitecture"].ToString();
@@ -473,11 +473,11 @@ namespace Reboot_Report_Generator
         public void getProcessorInfo()
         {
             /* Processor Name */
-            RegistryKey rKeyPProcessorName = Registry.LocalMachine.OpenSubKey(@"Hardware\Description\System\CentralProcessor\0", RegistryKeyPermissionCheck.ReadSubTree);
+            RegistryKey rKeyProcessorName = Registry.LocalMachine.OpenSubKey(@"Hardware\Description\System\CentralProcessor\0", RegistryKeyPermissionCheck.ReadSubTree);
             // Only processor entry 0 is read, so on a multi-socket machine the name shown is that
             // of the first processor.
-            textBoxProcessorName.Text = rKeyPProcessorName.GetValue("ProcessorNameString").ToString();
-            rKeyPProcessorName.Close();
+            textBoxProcessorName.Text = rKeyProcessorName.GetValue("ProcessorNameString").ToString();
+            rKeyProcessorName.Close();
 
             /* Processor Manufacturer */
             RegistryKey rKeyProcessorManufacturer = Registry.LocalMachine.OpenSubKey(@"Hardware\Description\System\BIOS", RegistryKeyPermissionCheck.ReadSubTree);
@@ -806,7 +806,7 @@ namespace Reboot_Report_Generator
         #endregion
 
         #region -HTML Functions-
-        private void generateCompuerDirectory()
+        private void generateComputerDirectory()
         {
             /* Replaces OS Caption with shorthand version */
             if (varOSCaption == "Microsoft Windows 10 Pro")         { varOSCaptionSH = "W10P"; }
