@@ -36,7 +36,7 @@ namespace Reboot_Report_Generator
                 // A relative path is resolved against the current working directory, not against
                 // the program folder. With no path, the file name is the assembly name plus
                 // ".ini".
-                Path2 = new FileInfo(IniPath ?? EXE + ".ini").FullName.ToString();
+                Path2 = new FileInfo(IniPath ?? EXE + ".ini").FullName;
             }
 
             public string Read(string Key, string Section = null)
@@ -248,8 +248,7 @@ namespace Reboot_Report_Generator
             FormDesktopOrLaptop form2 = new FormDesktopOrLaptop();
             // If the dialog is not confirmed with OK, the choice keeps its earlier value. After a
             // clear that value is empty, and the folder then sits directly under the root path.
-            var desktopOrLaptopResult = form2.ShowDialog(this);
-            if (desktopOrLaptopResult == DialogResult.OK)
+            if (form2.ShowDialog(this) == DialogResult.OK)
             {
                 formDesktopOrLaptopChoice = form2.form2Choice;
             }
@@ -373,8 +372,8 @@ namespace Reboot_Report_Generator
         {
             // If either key is missing the path becomes empty, and the file paths built from it
             // turn relative to the working directory.
-            serverRootPath = MyIniFile.Read("Path").ToString();
-            serverComputerImagesPath = MyIniFile.Read("ImagePath").ToString();
+            serverRootPath = MyIniFile.Read("Path");
+            serverComputerImagesPath = MyIniFile.Read("ImagePath");
         }
         #endregion
 
@@ -404,7 +403,7 @@ namespace Reboot_Report_Generator
             }
 
             /* Retrieving the Computer Name */
-            textBoxComputerName.Text = System.Environment.MachineName.ToString();
+            textBoxComputerName.Text = System.Environment.MachineName;
 
             /* Retrieving the System Model */
             if (rKey.GetValue("SystemProductName") != null)
@@ -641,7 +640,7 @@ namespace Reboot_Report_Generator
             }
 
             /* Total RAM */
-            Int64 varLineCount = Convert.ToInt64(Enumerable.Count(richTextBoxCapacity.Lines).ToString()) - 1;
+            Int64 varLineCount = Enumerable.Count(richTextBoxCapacity.Lines) - 1;
 
             if (richTextBoxCapacity.Text != null && resultString != null && resultString.ToString() != inputAValue)
             {
@@ -956,7 +955,7 @@ namespace Reboot_Report_Generator
             string varDriveInfo = "";
             for (Int32 i = 0; i < listDriveInfo.Count; i++)
             {
-                varDriveInfo += listDriveInfo[i].ToString();
+                varDriveInfo += listDriveInfo[i];
             }
 
             string dictBoxEnd =     @"</table>" + Environment.NewLine + Environment.NewLine + @"<br>" + Environment.NewLine +
@@ -972,7 +971,7 @@ namespace Reboot_Report_Generator
             string varMemoryCount = "";
             for (Int32 i = 0; i < Enumerable.Count(listMemoryInfo); i++)
             {
-                varMemoryCount += listMemoryInfo[i].ToString();
+                varMemoryCount += listMemoryInfo[i];
             }
 
             // Colour 3 is used only for the Total RAM row.
@@ -993,7 +992,7 @@ namespace Reboot_Report_Generator
             string varVideoInfo = "";
             for (Int32 i = 0; i < Enumerable.Count(listVCInfo); i++)
             {
-                varVideoInfo += listVCInfo[i].ToString();
+                varVideoInfo += listVCInfo[i];
             }
 
             string dictBoxSound =   Environment.NewLine + @"</table>" + Environment.NewLine + Environment.NewLine +
@@ -1009,7 +1008,7 @@ namespace Reboot_Report_Generator
             string varSoundInfo = "";
             for (Int32 i = 0; i < listSoundAdapter.Count; i++)
             {
-                varSoundInfo += listSoundAdapter[i].ToString();
+                varSoundInfo += listSoundAdapter[i];
             }
 
             // DateTime.Now is formatted with the current culture of the machine running the tool.
