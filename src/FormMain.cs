@@ -640,7 +640,7 @@ namespace Reboot_Report_Generator
             }
 
             /* Total RAM */
-            Int64 varLineCount = Enumerable.Count(richTextBoxCapacity.Lines) - 1;
+            Int64 varLineCount = richTextBoxCapacity.Lines.Length - 1;
 
             if (richTextBoxCapacity.Text != null && resultString != null && resultString.ToString() != inputAValue)
             {
@@ -656,7 +656,7 @@ namespace Reboot_Report_Generator
                     }
                 }
 
-                intTotalRam = Enumerable.Sum(resultString);
+                intTotalRam = resultString.Sum();
                 textBoxTotalRam.Text = intTotalRam.ToString() + " MB";
             }            
         }
@@ -942,7 +942,7 @@ namespace Reboot_Report_Generator
                                 @"<table align=""center"" style=""width: 600px""><tr><td colspan=""6"" align=""center"" bgcolor=""" + varHTMLColor1 + @"""><b>Mass Storage Device Information</b></td></tr><tr><td align=""center"" bgcolor=""" + varHTMLColor2 + @""">Device</td><td align=""center"" bgcolor=""" + varHTMLColor2 + @""">Type</td><td align=""center"" bgcolor=""" + varHTMLColor2 + @""">Total Space</td><td align=""center"" bgcolor=""" + varHTMLColor2 + @""">Free Space</td><td align=""center"" bgcolor=""" + varHTMLColor2 + @""">Filesystem</td><td align=""center"" bgcolor=""" + varHTMLColor2 + @""">Volume SN</td></tr>" + Environment.NewLine;
 
             /* Drive List */
-            for (Int32 i = 0; i < Enumerable.Count(richTextBoxDevice.Lines) - 1; i++)
+            for (Int32 i = 0; i < richTextBoxDevice.Lines.Length - 1; i++)
             {
                 // Row i is built from line i of six separate boxes. Each drive therefore has to
                 // have added exactly one line to every box in getMassStorageInfo, or the columns
@@ -962,14 +962,14 @@ namespace Reboot_Report_Generator
                                     @"<table align=""center"" style=""width: 600px""><tr><td colspan=""4"" align=""center"" bgcolor=""" + varHTMLColor1 + @"""><b>System Memory Information</b></td></tr><tr><td align=""center"" bgcolor=""" + varHTMLColor2 + @""">Location</td><td align=""center"" bgcolor=""" + varHTMLColor2 + @""">Part Number</td><td align=""center"" bgcolor=""" + varHTMLColor2 + @""">Memory Type</td><td align=""center"" bgcolor=""" + varHTMLColor2 + @""">Capacity</td></tr>" + Environment.NewLine;
 
             /* Memory List */
-            for (Int32 i = 0; i < Enumerable.Count(richTextBoxLocation.Lines) - 1; i++)
+            for (Int32 i = 0; i < richTextBoxLocation.Lines.Length - 1; i++)
             {
                 listMemoryInfo.Add(@"<tr><td align=""center"">" + richTextBoxLocation.Lines[i] + @"</td><td align=""center"">" + richTextBoxPartNumber.Lines[i] + @"</td><td align=""center"">" + richTextBoxMemoryType.Lines[i] + @"</td><td align=""center"">" + richTextBoxCapacity.Lines[i] + @"</td></tr>");
             }
 
             /* This is for the Memory Count */
             string varMemoryCount = "";
-            for (Int32 i = 0; i < Enumerable.Count(listMemoryInfo); i++)
+            for (Int32 i = 0; i < listMemoryInfo.Count; i++)
             {
                 varMemoryCount += listMemoryInfo[i];
             }
@@ -981,7 +981,7 @@ namespace Reboot_Report_Generator
             string dictBoxVid =     @"<table align=""center"" style=""width: 600px""><tr><td colspan=""4"" align=""center"" bgcolor=""" + varHTMLColor1 + @"""><b>Display Adapter Information</b></td></tr><tr><td bgcolor=""" + varHTMLColor2 + @""" align=""center"">Name</td><td bgcolor=""" + varHTMLColor2 + @""" align=""center"">Video RAM</td><td bgcolor=""" + varHTMLColor2 + @""" align=""center"">Color Depth</td><td bgcolor=""" + varHTMLColor2 + @""" align=""center"">Resolution</td></tr>";
 
             /* Video List */
-            for (Int32 i = 0; i < Enumerable.Count(richTextBoxVCName.Lines) - 1; i++)
+            for (Int32 i = 0; i < richTextBoxVCName.Lines.Length - 1; i++)
             {
                 // The depth box holds only the number, so "-bit" is added here. For example, 32
                 // becomes "32-bit".
@@ -990,7 +990,7 @@ namespace Reboot_Report_Generator
 
             /* This is for the Video List */
             string varVideoInfo = "";
-            for (Int32 i = 0; i < Enumerable.Count(listVCInfo); i++)
+            for (Int32 i = 0; i < listVCInfo.Count; i++)
             {
                 varVideoInfo += listVCInfo[i];
             }
@@ -999,7 +999,7 @@ namespace Reboot_Report_Generator
                                     @"<table align=""center"" style=""width: 600px""><tr><td align=""center"" bgcolor=""" + varHTMLColor1 + @""" colspan=""1""><b>Sound Adapter Information</b></td></tr><tr><td align=""center"" bgcolor=""" + varHTMLColor2 + @""">Device Name</td></tr>" + Environment.NewLine;
 
             /* Sound List */
-            for (Int32 i = 0; i < Enumerable.Count(richTextBoxSoundAdapter.Lines) - 1; i++)
+            for (Int32 i = 0; i < richTextBoxSoundAdapter.Lines.Length - 1; i++)
             {
                 listSoundAdapter.Add(@"<tr><td align=""center"">" + richTextBoxSoundAdapter.Lines[i] + @"</td></tr>");
             }
