@@ -287,7 +287,7 @@ namespace Reboot_Report_Generator
                 createFramePage();
                 generateHTML();
                 // Opens Page1 with whatever program is associated with .htm files.
-                Process.Start(labelDirectoryOutput.Text + "\\Page1.htm");
+                Process.Start(labelDirectoryOutput.Text + page1);
 
                 /* Button Enables/Disables */
                 buttonGenerateReport.Enabled = false;
@@ -314,7 +314,7 @@ namespace Reboot_Report_Generator
         private void buttonPrintReport_Click(object sender, EventArgs e)
         {
             // Opens Page2 alone, without the photo frame page, from the folder named in the label.
-            Process.Start(labelDirectoryOutput.Text + "\\Page2.htm");
+            Process.Start(labelDirectoryOutput.Text + page2);
         }
 
         /* Changes the Color1 Strings Color */
