@@ -81,7 +81,7 @@ namespace Reboot_Report_Generator
         IniFile MyIniFile = new IniFile("Settings.ini");
 
         long intTotalRam;
-        List<long> resultString = new List<long>();
+        List<long> listMemoryCapacity = new List<long>();
 
         /// <summary>
         /// This placeholder is shown wherever WMI or the registry returns no value.
@@ -642,7 +642,7 @@ namespace Reboot_Report_Generator
             /* Total RAM */
             Int64 varLineCount = richTextBoxCapacity.Lines.Length - 1;
 
-            if (richTextBoxCapacity.Text != null && resultString != null && resultString.ToString() != inputAValue)
+            if (richTextBoxCapacity.Text != null && listMemoryCapacity != null && listMemoryCapacity.ToString() != inputAValue)
             {
                 // Reads only the lines counted above. The placeholder line of a module with no
                 // capacity has no digits to convert, so it is left out of the sum.
@@ -652,11 +652,11 @@ namespace Reboot_Report_Generator
                     // above. With 4096 and 8192 the sum is 12288 MB.
                     if (richTextBoxCapacity.Lines[i] != inputAValue)
                     {
-                        resultString.Add(Convert.ToInt64(Regex.Match(richTextBoxCapacity.Lines[i], @"\d+").Value));
+                        listMemoryCapacity.Add(Convert.ToInt64(Regex.Match(richTextBoxCapacity.Lines[i], @"\d+").Value));
                     }
                 }
 
-                intTotalRam = resultString.Sum();
+                intTotalRam = listMemoryCapacity.Sum();
                 textBoxTotalRam.Text = intTotalRam.ToString() + " MB";
             }            
         }
@@ -772,7 +772,7 @@ namespace Reboot_Report_Generator
             listMemoryInfo.Clear();
             listVCInfo.Clear();
             listSoundAdapter.Clear();
-            resultString.Clear();
+            listMemoryCapacity.Clear();
 
             buttonOpenDir.Visible = false;
             labelDirectoryOutput.Visible = false;
@@ -967,11 +967,11 @@ namespace Reboot_Report_Generator
                 listMemoryInfo.Add(@"<tr><td align=""center"">" + richTextBoxLocation.Lines[i] + @"</td><td align=""center"">" + richTextBoxPartNumber.Lines[i] + @"</td><td align=""center"">" + richTextBoxMemoryType.Lines[i] + @"</td><td align=""center"">" + richTextBoxCapacity.Lines[i] + @"</td></tr>");
             }
 
-            /* This is for the Memory Count */
-            string varMemoryCount = "";
+            /* This is for the Memory List */
+            string varMemoryInfo = "";
             for (Int32 i = 0; i < listMemoryInfo.Count; i++)
             {
-                varMemoryCount += listMemoryInfo[i];
+                varMemoryInfo += listMemoryInfo[i];
             }
 
             // Colour 3 is used only for the Total RAM row.
@@ -1021,7 +1021,7 @@ namespace Reboot_Report_Generator
 
             // The pieces are joined in page order. Each tail piece closes the table that the piece
             // before it opened.
-            string varStringBuilder = dictHeader + dictTitle + dictPicture + dictBox1 + dictBox2 + dictBox3 + dictBox4 + dictBox5 + varDriveInfo + dictBoxEnd + varMemoryCount + dictBoxMemEnd + dictBoxVid + varVideoInfo + dictBoxSound + varSoundInfo + dictEnd;
+            string varStringBuilder = dictHeader + dictTitle + dictPicture + dictBox1 + dictBox2 + dictBox3 + dictBox4 + dictBox5 + varDriveInfo + dictBoxEnd + varMemoryInfo + dictBoxMemEnd + dictBoxVid + varVideoInfo + dictBoxSound + varSoundInfo + dictEnd;
 
             // Both branches replace any existing Page2 with the new content.
             if (!File.Exists(labelDirectoryOutput.Text + page2))
